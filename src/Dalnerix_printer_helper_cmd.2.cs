@@ -61,6 +61,13 @@ namespace FenraVik
 			}
 		}
 
+		private static Delegate GetDalnerix_cmd_pdf417_set_the_width_of_the_module_wrap_IBarrayBIarrayIHandler ()
+		{
+			if (cb_dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap_IBarrayBIarrayI == null)
+				cb_dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap_IBarrayBIarrayI = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIBLIL_I (n_Dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap_IBarrayBIarrayI));
+			return cb_dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap_IBarrayBIarrayI;
+		}
+
 		/// <summary>
 		/// Java calls this entry point when the method is overridden in a managed subclass. Its
 		/// parameter list must line up with the _JniMarshal delegate built by the handler, with
@@ -620,6 +627,49 @@ namespace FenraVik
 			if (cb_dalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayI == null)
 				cb_dalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayI = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIILIL_I (n_Dalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayI));
 			return cb_dalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayI;
+		}
+
+		[Register ("dalnerix_cmd_print_and_reverse_feed_n_line_wrap", "(II[BI[I)I", "GetDalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayIHandler")]
+		public virtual unsafe int Dalnerix_cmd_print_and_reverse_feed_n_line_wrap (int p0, int p1, byte[] p2, int p3, int[] p4)
+		{
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewArray (p2);
+			IntPtr native_p4 = global::Android.Runtime.JNIEnv.NewArray (p4);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [5];
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0);
+				__args [1] = new global::Java.Interop.JniArgumentValue (p1);
+				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
+				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
+				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_reverse_feed_n_line_wrap.(II[BI[I)I", this, __args);
+				return __rm;
+			} finally {
+				if (p2 != null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+				}
+
+				if (p4 != null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_p4, p4);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p4);
+				}
+
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p4);
+			}
+		}
+
+		private static int n_Dalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayI (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, int p3, IntPtr native_p4)
+		{
+			global::FenraVik.Dalnerix_printer_helper_cmd __this = global::Java.Lang.Object.GetObject<global::FenraVik.Dalnerix_printer_helper_cmd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			byte[] p2 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p2, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] p4 = (int[]) global::Android.Runtime.JNIEnv.GetArray (native_p4, Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.Dalnerix_cmd_print_and_reverse_feed_n_line_wrap (p0, p1, p2, p3, p4);
+			if (p2 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
+			if (p4 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p4, native_p4);
+			return __ret;
 		}
 #pragma warning restore 0169
 	}

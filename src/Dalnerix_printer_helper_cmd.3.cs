@@ -602,6 +602,48 @@ namespace FenraVik {
 				cb_dalnerix_cmd_send_real_time_request_to_printer_wrap_IBarrayBIarrayI = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPIBLIL_I (n_Dalnerix_cmd_send_real_time_request_to_printer_wrap_IBarrayBIarrayI));
 			return cb_dalnerix_cmd_send_real_time_request_to_printer_wrap_IBarrayBIarrayI;
 		}
+
+		static int n_Dalnerix_cmd_send_real_time_request_to_printer_wrap_IBarrayBIarrayI (IntPtr jnienv, IntPtr native__this, int p0, sbyte p1, IntPtr native_p2, int p3, IntPtr native_p4)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::FenraVik.Dalnerix_printer_helper_cmd> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[]? p4 = (int[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __result = __this.Dalnerix_cmd_send_real_time_request_to_printer_wrap (p0, p1, p2, p3, p4);
+			if (p2 is not null)
+				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
+			if (p4 is not null)
+				global::Android.Runtime.JNIEnv.CopyArray (p4, native_p4);
+			return __result;
+		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_send_real_time_request_to_printer_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
+		[global::Android.Runtime.Register ("dalnerix_cmd_send_real_time_request_to_printer_wrap", "(IB[BI[I)I", "GetDalnerix_cmd_send_real_time_request_to_printer_wrap_IBarrayBIarrayIHandler")]
+		public virtual unsafe int Dalnerix_cmd_send_real_time_request_to_printer_wrap (int p0, sbyte p1, byte[]? p2, int p3, int[]? p4)
+		{
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewArray (p2);
+			IntPtr native_p4 = global::Android.Runtime.JNIEnv.NewArray (p4);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [5];
+				__args [0] = new global::Java.Interop.JniArgumentValue (p0);
+				__args [1] = new global::Java.Interop.JniArgumentValue (p1);
+				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
+				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
+				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_send_real_time_request_to_printer_wrap.(IB[BI[I)I", this, __args);
+				return __rm;
+			} finally {
+				if (p2 is not null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+				}
+				if (p4 is not null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_p4, p4);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p4);
+				}
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p4);
+			}
+		}
 	}
 }

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace FenraVik
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='FenraVik']/interface[@name='IPort']"
-	[Register ("FenraVik/IPort", DoNotGenerateAcw=true)]
+	[Register ("FenraVik/IPort", "", "FenraVik.IPortInvoker", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JniTypeSignature ("FenraVik/IPort", IsInterface=true)]
 	public partial interface IPort : global::Java.Lang.IObject {
 		

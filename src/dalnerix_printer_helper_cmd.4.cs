@@ -59,6 +59,29 @@ using Java.Interop;
 			}
 		}
 
+		static Delegate GetDalnerix_cmd_transmit_status_IIarrayIarrayBarrayIHandler ()
+		{
+			if (cb_dalnerix_cmd_transmit_status_IIarrayIarrayBarrayI == null)
+				cb_dalnerix_cmd_transmit_status_IIarrayIarrayBarrayI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIILLL_I) n_Dalnerix_cmd_transmit_status_IIarrayIarrayBarrayI);
+			return cb_dalnerix_cmd_transmit_status_IIarrayIarrayBarrayI;
+		}
+
+		static int n_Dalnerix_cmd_transmit_status_IIarrayIarrayBarrayI (IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+		{
+			global::FenraVik.Dalnerix_printer_helper_cmd __this = global::Java.Lang.Object.GetObject<global::FenraVik.Dalnerix_printer_helper_cmd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			int[] p2 = (int[]) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (int));
+			byte[] p3 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] p4 = (int[]) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.Dalnerix_cmd_transmit_status (p0, p1, p2, p3, p4);
+			if (p2 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
+			if (p3 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p3, native_p3);
+			if (p4 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p4, native_p4);
+			return __ret;
+		}
+
 		/// <summary>
 		/// This is the connector named in the Register attribute of
 		/// Dalnerix_cmd_transmit_status_wrap. It creates the marshalling delegate once and caches
@@ -540,6 +563,47 @@ using Java.Interop;
 			if (cb_dalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayI == null)
 				cb_dalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIBLIL_I) n_Dalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayI);
 			return cb_dalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayI;
+		}
+
+		static int n_Dalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayI (IntPtr jnienv, IntPtr native__this, int p0, sbyte p1, IntPtr native_p2, int p3, IntPtr native_p4)
+		{
+			global::FenraVik.Dalnerix_printer_helper_cmd __this = global::Java.Lang.Object.GetObject<global::FenraVik.Dalnerix_printer_helper_cmd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			byte[] p2 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] p4 = (int[]) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.Dalnerix_cmd_turn_emphasized_mode_on_off_wrap (p0, p1, p2, p3, p4);
+			if (p2 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
+			if (p4 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p4, native_p4);
+			return __ret;
+		}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_turn_emphasized_mode_on_off_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
+		[Register ("dalnerix_cmd_turn_emphasized_mode_on_off_wrap", "(IB[BI[I)I", "GetDalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayIHandler")]
+		public unsafe virtual int Dalnerix_cmd_turn_emphasized_mode_on_off_wrap (int p0, sbyte p1, byte[] p2, int p3, int[] p4)
+		{
+			IntPtr native_p2 = global::Android.Runtime.JNIEnv.NewArray (p2);
+			IntPtr native_p4 = global::Android.Runtime.JNIEnv.NewArray (p4);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (p0);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (native_p4);
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_turn_emphasized_mode_on_off_wrap.(IB[BI[I)I", this, __args);
+			} finally {
+				if (p2 != null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p2);
+				}
+				if (p4 != null) {
+					global::Android.Runtime.JNIEnv.CopyArray (native_p4, p4);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p4);
+				}
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p4);
+			}
 		}
 
 	}

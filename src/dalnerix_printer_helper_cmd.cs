@@ -5,7 +5,102 @@ using Java.Interop;
 
 namespace FenraVik
 {
+	[global::Android.Runtime.Register ("FenraVik/dalnerix_printer_helper_cmd", DoNotGenerateAcw=true)]
 	public partial class Dalnerix_printer_helper_cmd : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("FenraVik/dalnerix_printer_helper_cmd", typeof (Dalnerix_printer_helper_cmd));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Dalnerix_printer_helper_cmd (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/constructor[@name='dalnerix_printer_helper_cmd' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe Dalnerix_printer_helper_cmd () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		static Delegate cb_dalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_feed_paper_to_the_cutting_position_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_feed_paper_to_the_label_peeling_position_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_feed_paper_to_the_print_starting_position_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_generate_pulse_in_real_time_wrap_IBIarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_generate_pulse_wrap_IBBBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_get_random_data_from_smart_card_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_goto_next_label_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_horizontal_tab_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_initialize_printer_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_pdf417_store_the_data_in_the_symbol_storage_area_wrap_IarrayBIarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_pdf417_transmit_the_size_information_of_the_symbol_data_in_the_symbol_storage_area_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_NV_bit_image_wrap_IBBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_and_carriage_return_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_and_feed_n_line_wrap_IIarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_and_feed_paper_wrap_IIarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_and_line_feed_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_and_return_standard_mode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_print_and_reverse_feed_n_line_wrap_IIarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_print_position_HRI_characters_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_standard_mode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_the_number_of_parts_for_the_thermal_head_energizing_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_the_print_control_mode_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_the_print_density_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_the_print_speed_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_select_unidirectional_print_mode_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_selecting_mode_of_operate_smart_card_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_selecting_mode_of_reading_smart_card_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_send_real_time_request_to_printer_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_status_IIarrayIarrayBarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_status_wrap_IIarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_the_NV_graphics_memory_capacity_gmode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_the_key_code_list_for_defined_NV_graphics_gmode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_the_key_code_list_for_defined_download_graphics_gmode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_the_remaining_capacity_of_the_NV_graphics_memory_gmode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_transmit_the_remaining_capacity_of_the_download_graphics_memory_gmode_wrap_IarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_turn90_clockwise_rotation_mode_on_off_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_turn_double_strike_mode_on_off_wrap_IBarrayBIarrayI;
+		static Delegate cb_dalnerix_cmd_turn_emphasized_mode_on_off_wrap_IBarrayBIarrayI;
+
+		static Delegate GetDalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayIHandler ()
+		{
+			if (cb_dalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayI == null)
+				cb_dalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayI = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPILIL_I) n_Dalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayI);
+			return cb_dalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayI;
+		}
+
+		static int n_Dalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayI (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, IntPtr native_p3)
+		{
+			global::FenraVik.Dalnerix_printer_helper_cmd __this = global::Java.Lang.Object.GetObject<global::FenraVik.Dalnerix_printer_helper_cmd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			byte[] p1 = (byte[]) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			int[] p3 = (int[]) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (int));
+			int __ret = __this.Dalnerix_cmd_exit_draw_background_grid_wrap (p0, p1, p2, p3);
+			if (p1 != null)
+				JNIEnv.CopyArray (p1, native_p1);
+			if (p3 != null)
+				JNIEnv.CopyArray (p3, native_p3);
+			return __ret;
+		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_exit_draw_background_grid_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
