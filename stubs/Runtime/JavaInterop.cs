@@ -142,12 +142,7 @@ namespace Java.Interop
 		readonly JniPeerMembers members;
 		internal JniStaticMethods (JniPeerMembers members) => this.members = members;
 
-		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
-		{
-			int dot = encodedMember.IndexOf ('.');
-			var signature = encodedMember.Substring (dot + 1);
-			var method = Jvm.FindMethod (members.JniPeerType.JavaSideType, encodedMember.Substring (0, dot), signature, true);
-			Jvm.Invoke (method, signature, null, parameters);
-		}
+		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) =>
+			Jvm.Call (members.JniPeerType.JavaSideType, encodedMember, null, parameters);
 	}
 }

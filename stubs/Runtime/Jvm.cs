@@ -109,13 +109,19 @@ namespace Android.Runtime
 			}
 		}
 
+		// "name.(sig)R" of type: static with no target, else on the target.
+		public static unsafe object? Call (Type type, string encodedMember, object? target, JniArgumentValue* args)
+		{
+			int dot = encodedMember.IndexOf ('.');
+			var signature = encodedMember.Substring (dot + 1);
+			return Invoke (FindMethod (type, encodedMember.Substring (0, dot), signature, target == null), signature, target, args);
+		}
+
 		// "name.(sig)R" on the Java-side object behind a handle, by its run-time class (virtual dispatch).
 		public static unsafe object? CallVirtual (string encodedMember, IntPtr self, JniArgumentValue* args)
 		{
 			var target = Get (self) ?? throw new NullReferenceException ($"{encodedMember} called on a null reference.");
-			int dot = encodedMember.IndexOf ('.');
-			var signature = encodedMember.Substring (dot + 1);
-			return Invoke (FindMethod (target.GetType (), encodedMember.Substring (0, dot), signature, false), signature, target, args);
+			return Call (target.GetType (), encodedMember, target, args);
 		}
 
 		// "name.T" gives the public field of that name on the Java-side type.
