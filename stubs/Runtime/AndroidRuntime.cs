@@ -72,9 +72,7 @@ namespace Android.Runtime
 
 		public static IList<T>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var list = (JavaSide.java.util.ArrayList?) Jvm.Get (handle);
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				JNIEnv.DeleteLocalRef (handle);
+			var list = (JavaSide.java.util.ArrayList?) JNIEnv.Take (handle, transfer);
 			return list?.ConvertAll (item => (T) (item is Array array ? array.Clone () : item)!);
 		}
 	}
@@ -83,13 +81,17 @@ namespace Android.Runtime
 	{
 		public static IntPtr NewArray<T> (T[]? array) => Jvm.Add (array?.Clone ());
 
-		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
+		// The object behind a handle, released when the caller hands its ownership over.
+		internal static object? Take (IntPtr handle, JniHandleOwnership transfer)
 		{
-			var array = (Array?) Jvm.Get (array_ptr);
+			var value = Jvm.Get (handle);
 			if (transfer != JniHandleOwnership.DoNotTransfer)
-				DeleteLocalRef (array_ptr);
-			return (Array?) array?.Clone ();
+				DeleteLocalRef (handle);
+			return value;
 		}
+
+		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) =>
+			(Array?) ((Array?) Take (array_ptr, transfer))?.Clone ();
 
 		public static void CopyArray<T> (IntPtr src, T[] dest) => Array.Copy ((T[]) Jvm.Get (src)!, dest, dest.Length);
 
@@ -97,13 +99,7 @@ namespace Android.Runtime
 
 		public static IntPtr NewString (string? text) => Jvm.Add (text);
 
-		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
-		{
-			var text = (string?) Jvm.Get (value);
-			if (transfer != JniHandleOwnership.DoNotTransfer)
-				DeleteLocalRef (value);
-			return text;
-		}
+		public static string? GetString (IntPtr value, JniHandleOwnership transfer) => (string?) Take (value, transfer);
 
 		public static void DeleteLocalRef (IntPtr handle) => Jvm.Delete (handle);
 		public static void DeleteGlobalRef (IntPtr handle) => Jvm.Delete (handle);
