@@ -70,7 +70,7 @@ namespace FenraVik {
 				// The argument block lives on this stack frame and is valid only for the duration
 				// of the call, so it must never be stored.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// Passing GetType() rather than the bound type lets a managed subclass be created
 				// as its own Java class, so its overrides can be reached from Java.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
@@ -98,7 +98,7 @@ namespace FenraVik {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Ljava/lang/String;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -319,7 +319,7 @@ namespace FenraVik {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null device is passed to Java as a null reference, and KeepAlive holds the
 				// wrapper until the call returns.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("OpenPort.(Landroid/hardware/usb/UsbDevice;)Z", this, __args);
 			} finally {
 				GC.KeepAlive (p0);
@@ -705,7 +705,7 @@ namespace FenraVik {
 					// __self is passed as a null reference.
 					__args [0] = new JniArgumentValue ((__self == null) ? IntPtr.Zero : __self.Handle);
 					__args [1] = new JniArgumentValue (native_p0);
-					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {
@@ -728,11 +728,11 @@ namespace FenraVik {
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='FenraVik']/interface[@name='IPort']/field[@name='IsPortOpen']"
 			[Register ("IsPortOpen")]
-			public const bool IsPortOpen = (bool) false;
+			public const bool IsPortOpen = false;
 			
 			// Metadata.xml XPath field reference: path="/api/package[@name='FenraVik']/interface[@name='IPort']/field[@name='paramPortSetting']"
 			[Register ("paramPortSetting")]
-			public const string ParamPortSetting = (string) "";
+			public const string ParamPortSetting = "";
 			
 		}
 	}

@@ -11,25 +11,25 @@ namespace FenraVik {
 	public class DALNERIXConst : global::Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("FOLDER")]
-		public const string Folder = (string) "DALNERIX_SDK";
+		public const string Folder = "DALNERIX_SDK";
 
 		[global::Android.Runtime.Register ("FOLDER_NAME")]
-		public const string FolderName = (string) "SDK_log.txt";
+		public const string FolderName = "SDK_log.txt";
 
 		/// <summary>
 		/// Comma-separated list in one string; callers needing a single model must split it.
 		/// </summary>
 		[global::Android.Runtime.Register ("PRINHM")]
-		public const string Prinhm = (string) "HM-E200,HM-E300,MPT8E";
+		public const string Prinhm = "HM-E200,HM-E300,MPT8E";
 
 		[global::Android.Runtime.Register ("PRINTP")]
-		public const string Printp = (string) "TP808";
+		public const string Printp = "TP808";
 
 		[global::Android.Runtime.Register ("PRINT_MPT8")]
-		public const string PrintMpt8 = (string) "MPT8";
+		public const string PrintMpt8 = "MPT8";
 
 		[global::Android.Runtime.Register ("PRINT_MPT8E")]
-		public const string PrintMpt8e = (string) "MPT8E";
+		public const string PrintMpt8e = "MPT8E";
 
 		internal static new IntPtr class_ref {
 			get {
@@ -60,11 +60,11 @@ namespace FenraVik {
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe DALNERIXConst () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef lets the peer take over and release the JNI local reference.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -33,10 +33,10 @@ namespace FenraVik
 		[Register (".ctor", "()V", "")]
 		public unsafe Dalnerix_printer_helper_cmd () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

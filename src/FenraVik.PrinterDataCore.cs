@@ -74,10 +74,10 @@ namespace FenraVik {
 		{
 			// A non-zero handle here means the object is being created from the Java side for an
 			// existing peer, so a second Java instance must not be made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			var __ret = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __ret = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The local reference from StartCreateInstance is handed over to this wrapper, which
 			// then owns it; FinishCreateInstance must follow only after the handle is set.
 			SetHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
@@ -109,7 +109,7 @@ namespace FenraVik {
 		{
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (((object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				// Goes through virtual dispatch, so a Java subclass or a managed override
 				// registered through the connector above is what actually runs.

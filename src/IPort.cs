@@ -360,7 +360,7 @@ namespace FenraVik
 			JValue* __args = stackalloc JValue [1];
 			// A null device is passed to Java as a null reference; otherwise the existing peer
 			// handle is passed without making a new reference.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			return JNIEnv.CallBooleanMethod (Handle, id_OpenPort_Landroid_hardware_usb_UsbDevice_, __args);
 		}
 

@@ -45,11 +45,11 @@ namespace FenraVik
 			
 			// A subclass or the runtime may already have set the handle; in that case no second
 			// Java object is made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 			
 			try {
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				// The new local reference is handed over to this object so it is promoted and
 				// freed by the peer.
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
