@@ -32,8 +32,7 @@ namespace FenraVik
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
 				// The lookup key is the Java name, a dot, then the same signature as in Register.
 				// If the two strings differ, the call resolves to a method that does not exist.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_pdf417_set_the_width_of_the_module_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				// This block runs even when the Java call throws, so the arrays still get their
 				// copy-back and the local references are still released. A null array was never
@@ -131,8 +130,7 @@ namespace FenraVik
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (p4);
 				__args [5] = new global::Java.Interop.JniArgumentValue (native_p5);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_pdf417_store_the_data_in_the_symbol_storage_area_wrap.(I[BI[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_pdf417_store_the_data_in_the_symbol_storage_area_wrap.(I[BI[BI[I)I", this, __args);
 			} finally {
 				// The same rules apply as in the method above: copy back before release, skip null
 				// arrays, and run even if the call throws.
@@ -211,8 +209,7 @@ namespace FenraVik
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_pdf417_transmit_the_size_information_of_the_symbol_data_in_the_symbol_storage_area_wrap.(I[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_pdf417_transmit_the_size_information_of_the_symbol_data_in_the_symbol_storage_area_wrap.(I[BI[I)I", this, __args);
 			} finally {
 				if (p1 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p1, p1);
@@ -275,8 +272,7 @@ namespace FenraVik
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (p4);
 				__args [5] = new global::Java.Interop.JniArgumentValue (native_p5);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_NV_bit_image_wrap.(IBB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_NV_bit_image_wrap.(IBB[BI[I)I", this, __args);
 			} finally {
 				if (p3 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p3, p3);
@@ -338,8 +334,7 @@ namespace FenraVik
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_carriage_return_wrap.(I[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_carriage_return_wrap.(I[BI[I)I", this, __args);
 			} finally {
 				if (p1 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p1, p1);
@@ -400,8 +395,7 @@ namespace FenraVik
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_feed_n_line_wrap.(II[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_feed_n_line_wrap.(II[BI[I)I", this, __args);
 			} finally {
 				if (p2 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -465,8 +459,7 @@ namespace FenraVik
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_feed_paper_wrap.(II[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_feed_paper_wrap.(II[BI[I)I", this, __args);
 			} finally {
 				if (p2 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -523,8 +516,7 @@ namespace FenraVik
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_line_feed_wrap.(I[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_line_feed_wrap.(I[BI[I)I", this, __args);
 			} finally {
 				if (p1 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p1, p1);
@@ -583,8 +575,7 @@ namespace FenraVik
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_return_standard_mode_wrap.(I[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_return_standard_mode_wrap.(I[BI[I)I", this, __args);
 			} finally {
 				if (p1 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p1, p1);
@@ -641,8 +632,7 @@ namespace FenraVik
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_reverse_feed_n_line_wrap.(II[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_print_and_reverse_feed_n_line_wrap.(II[BI[I)I", this, __args);
 			} finally {
 				if (p2 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);

@@ -71,10 +71,9 @@ namespace FenraVik {
 				// The key is the Java method name plus its JNI signature. It must match the
 				// Register attribute and the Java method exactly, or the method cannot be found
 				// when it is called.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_print_position_HRI_characters_wrap.(IB[BI[I)I", this, __args);
 				// The finally block runs before this value reaches the caller, so the buffers are
 				// already copied back when the call returns.
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_print_position_HRI_characters_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				// This runs in finally so that whatever Java wrote into the buffers reaches the
 				// caller's arrays even when the Java method throws. Each local reference is
@@ -144,8 +143,7 @@ namespace FenraVik {
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_standard_mode_wrap.(I[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_standard_mode_wrap.(I[BI[I)I", this, __args);
 			} finally {
 				// Only non-null buffers had Java copies, so only those are copied back and
 				// released. This still happens when the Java call throws.
@@ -209,8 +207,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_number_of_parts_for_the_thermal_head_energizing_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_number_of_parts_for_the_thermal_head_energizing_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -270,8 +267,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_print_control_mode_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_print_control_mode_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -331,8 +327,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_print_density_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_print_density_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -392,8 +387,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_print_speed_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_the_print_speed_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -453,8 +447,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_unidirectional_print_mode_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_select_unidirectional_print_mode_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -514,8 +507,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_selecting_mode_of_operate_smart_card_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_selecting_mode_of_operate_smart_card_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);
@@ -575,8 +567,7 @@ namespace FenraVik {
 				__args [1] = new global::Java.Interop.JniArgumentValue (native_p1);
 				__args [2] = new global::Java.Interop.JniArgumentValue (p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (native_p3);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_selecting_mode_of_reading_smart_card_wrap.(I[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_selecting_mode_of_reading_smart_card_wrap.(I[BI[I)I", this, __args);
 			} finally {
 				if (p1 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p1, p1);
@@ -630,8 +621,7 @@ namespace FenraVik {
 				__args [2] = new global::Java.Interop.JniArgumentValue (native_p2);
 				__args [3] = new global::Java.Interop.JniArgumentValue (p3);
 				__args [4] = new global::Java.Interop.JniArgumentValue (native_p4);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_send_real_time_request_to_printer_wrap.(IB[BI[I)I", this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("dalnerix_cmd_send_real_time_request_to_printer_wrap.(IB[BI[I)I", this, __args);
 			} finally {
 				if (p2 is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p2, p2);

@@ -97,10 +97,9 @@ namespace FenraVik {
 		{
 			var __this = global::Java.Lang.Object.GetObject<FenraVik.PrinterDataCore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.PrintDataFormat (p0, p1);
 			// Java owns the returned array, so a new JNI array is built from the managed bytes; a
 			// null result from the override becomes a null Java reference.
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.PrintDataFormat (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -113,10 +112,9 @@ namespace FenraVik {
 				__args [1] = new JniArgumentValue (p1);
 				// Goes through virtual dispatch, so a Java subclass or a managed override
 				// registered through the connector above is what actually runs.
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("PrintDataFormat.(Landroid/graphics/Bitmap;I)[B", this, __args);
 				// TransferLocalRef frees the JNI local reference after copying, so the byte array
 				// returned is a managed copy and writes to it do not reach Java.
-				return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
+				return (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("PrintDataFormat.(Landroid/graphics/Bitmap;I)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				// Keeps the bitmap wrapper alive until the Java call returns, since only its raw
 				// handle was passed and a collection could release the Java bitmap mid-call.
@@ -137,8 +135,7 @@ namespace FenraVik {
 		{
 			var __this = global::Java.Lang.Object.GetObject<FenraVik.PrinterDataCore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Android.Runtime.JavaList<byte[]>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			var __ret = __this.SysCopy (p0);
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.SysCopy (p0));
 		}
 #pragma warning restore 0169
 
@@ -152,8 +149,7 @@ namespace FenraVik {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("sysCopy.(Ljava/util/List;)[B", this, __args);
-				return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
+				return (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("sysCopy.(Ljava/util/List;)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				GC.KeepAlive (p0);

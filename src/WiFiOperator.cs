@@ -161,10 +161,9 @@ namespace FenraVik
 		public virtual unsafe string PortType {
 			[Register ("GetPortType", "()Ljava/lang/String;", "GetGetPortTypeHandler")]
 			get {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("GetPortType.()Ljava/lang/String;", this, null);
 				// TransferLocalRef lets GetString free the returned local reference after copying
 				// the text. Reading the same handle again afterwards is invalid.
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("GetPortType.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -184,8 +183,7 @@ namespace FenraVik
 		public virtual unsafe string PrinterModel {
 			[Register ("GetPrinterModel", "()Ljava/lang/String;", "GetGetPrinterModelHandler")]
 			get {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("GetPrinterModel.()Ljava/lang/String;", this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("GetPrinterModel.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -205,8 +203,7 @@ namespace FenraVik
 		public virtual unsafe string PrinterName {
 			[Register ("GetPrinterName", "()Ljava/lang/String;", "GetGetPrinterNameHandler")]
 			get {
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("GetPrinterName.()Ljava/lang/String;", this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("GetPrinterName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -378,10 +375,9 @@ namespace FenraVik
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("ReadData.(I)[B", this, __args);
 			// The Java byte array is copied into a new managed array, and the local reference is
 			// freed. Changes to the returned array never reach the Java side.
-			return (byte[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]) JNIEnv.GetArray (_members.InstanceMethods.InvokeVirtualObjectMethod ("ReadData.(I)[B", this, __args).Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
 		static Delegate GetSetReadTimeout_IHandler ()
