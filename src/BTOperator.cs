@@ -595,8 +595,8 @@ namespace FenraVik {
 				return _members.InstanceMethods.InvokeVirtualInt32Method ("WriteData.([BI)I", this, __args);
 			} finally {
 				if (p0 != null) {
-					// This is the same copy-back as the single-argument overload; p1 and p2 reach
-					// Java unchanged and play no part in the copy.
+					// This is the same copy-back as the single-argument overload; p1 reaches
+					// Java unchanged and plays no part in the copy.
 					JNIEnv.CopyArray (native_p0, p0);
 					JNIEnv.DeleteLocalRef (native_p0);
 				}

@@ -103,7 +103,7 @@ namespace FenraVik
 		}
 
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_exit_draw_background_grid_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_exit_draw_background_grid_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
 		[Register ("dalnerix_cmd_exit_draw_background_grid_wrap", "(I[BI[I)I", "GetDalnerix_cmd_exit_draw_background_grid_wrap_IarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_exit_draw_background_grid_wrap (int p0, byte[] p1, int p2, int[] p3)
 		{
@@ -179,7 +179,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_feed_paper_to_the_cutting_position_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_feed_paper_to_the_cutting_position_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
 		[Register ("dalnerix_cmd_feed_paper_to_the_cutting_position_wrap", "(IB[BI[I)I", "GetDalnerix_cmd_feed_paper_to_the_cutting_position_wrap_IBarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_feed_paper_to_the_cutting_position_wrap (int p0, sbyte p1, byte[] p2, int p3, int[] p4)
 		{
@@ -241,7 +241,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_feed_paper_to_the_label_peeling_position_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_feed_paper_to_the_label_peeling_position_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
 		[Register ("dalnerix_cmd_feed_paper_to_the_label_peeling_position_wrap", "(IB[BI[I)I", "GetDalnerix_cmd_feed_paper_to_the_label_peeling_position_wrap_IBarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_feed_paper_to_the_label_peeling_position_wrap (int p0, sbyte p1, byte[] p2, int p3, int[] p4)
 		{
@@ -295,7 +295,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_feed_paper_to_the_print_starting_position_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_feed_paper_to_the_print_starting_position_wrap' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte[]'] and parameter[4][@type='int'] and parameter[5][@type='int[]']]"
 		[Register ("dalnerix_cmd_feed_paper_to_the_print_starting_position_wrap", "(IB[BI[I)I", "GetDalnerix_cmd_feed_paper_to_the_print_starting_position_wrap_IBarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_feed_paper_to_the_print_starting_position_wrap (int p0, sbyte p1, byte[] p2, int p3, int[] p4)
 		{
@@ -352,7 +352,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_generate_pulse_in_real_time_wrap' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='int'] and parameter[6][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_generate_pulse_in_real_time_wrap' and count(parameter)=6 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='int'] and parameter[4][@type='byte[]'] and parameter[5][@type='int'] and parameter[6][@type='int[]']]"
 		[Register ("dalnerix_cmd_generate_pulse_in_real_time_wrap", "(IBI[BI[I)I", "GetDalnerix_cmd_generate_pulse_in_real_time_wrap_IBIarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_generate_pulse_in_real_time_wrap (int p0, sbyte p1, int p2, byte[] p3, int p4, int[] p5)
 		{
@@ -410,7 +410,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_generate_pulse_wrap' and count(parameter)=7 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte'] and parameter[4][@type='byte'] and parameter[5][@type='byte[]'] and parameter[6][@type='int'] and parameter[7][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_generate_pulse_wrap' and count(parameter)=7 and parameter[1][@type='int'] and parameter[2][@type='byte'] and parameter[3][@type='byte'] and parameter[4][@type='byte'] and parameter[5][@type='byte[]'] and parameter[6][@type='int'] and parameter[7][@type='int[]']]"
 		[Register ("dalnerix_cmd_generate_pulse_wrap", "(IBBB[BI[I)I", "GetDalnerix_cmd_generate_pulse_wrap_IBBBarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_generate_pulse_wrap (int p0, sbyte p1, sbyte p2, sbyte p3, byte[] p4, int p5, int[] p6)
 		{
@@ -470,7 +470,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_get_random_data_from_smart_card_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_get_random_data_from_smart_card_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
 		[Register ("dalnerix_cmd_get_random_data_from_smart_card_wrap", "(I[BI[I)I", "GetDalnerix_cmd_get_random_data_from_smart_card_wrap_IarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_get_random_data_from_smart_card_wrap (int p0, byte[] p1, int p2, int[] p3)
 		{
@@ -523,7 +523,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_goto_next_label_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_goto_next_label_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
 		[Register ("dalnerix_cmd_goto_next_label_wrap", "(I[BI[I)I", "GetDalnerix_cmd_goto_next_label_wrap_IarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_goto_next_label_wrap (int p0, byte[] p1, int p2, int[] p3)
 		{
@@ -574,7 +574,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_horizontal_tab_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_horizontal_tab_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
 		[Register ("dalnerix_cmd_horizontal_tab_wrap", "(I[BI[I)I", "GetDalnerix_cmd_horizontal_tab_wrap_IarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_horizontal_tab_wrap (int p0, byte[] p1, int p2, int[] p3)
 		{
@@ -626,7 +626,7 @@ namespace FenraVik
 			return __ret;
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_initialize_printer_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='FenraVik']/class[@name='dalnerix_printer_helper_cmd']/method[@name='dalnerix_cmd_initialize_printer_wrap' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='byte[]'] and parameter[3][@type='int'] and parameter[4][@type='int[]']]"
 		[Register ("dalnerix_cmd_initialize_printer_wrap", "(I[BI[I)I", "GetDalnerix_cmd_initialize_printer_wrap_IarrayBIarrayIHandler")]
 		public virtual unsafe int Dalnerix_cmd_initialize_printer_wrap (int p0, byte[] p1, int p2, int[] p3)
 		{
